@@ -1,0 +1,26 @@
+using ObneNix.BLL.Models.API;
+using ObneNix.BLL.Models.API.Session;
+using ObneNix.BLL.Models.Errors;
+using ObneNix.BLL.Models.Guard;
+using ObneNix.BLL.Models.Secure;
+using IxteMex.BLL.Models.API;
+using IxteMex.BLL.Models.Init;
+using RestSharp;
+
+
+namespace IxteMex.BLL.Services.API.Interfaces
+{
+   public interface IBadResponseHandler
+   {
+      void Handle(IRestResponse response, ErrorModel errorModel);
+   }
+
+   public interface IHandlerResult: IBadResponseHandler
+   {
+      /// <summary>
+      /// Same parameters as the inherited Handle but a different return type, so it hides that
+      /// member. An implementer must supply both, one of them explicitly.
+      /// </summary>
+      ErrorHandleResult Handle(IRestResponse response, ErrorModel errorModel);
+   }
+}

@@ -1,0 +1,24 @@
+using IxteMex.Common.Enums.UpgradeMode;
+using System.Net.Mail;
+
+namespace IxteMex.BLL.Services.ThirdParty.Installable
+{
+    /// <summary>
+    /// Installer description for the Citrix client.
+    /// </summary>
+    public class Citrix : InstallableBase
+    {
+        #region Private props
+
+        #endregion
+        #region Public props
+        public override string AppName { get; set; }
+        public override string InstallerName { get; set; }
+        public override string ApplicationFolder { get; set; }
+        #endregion
+
+        #region Private methods
+        string _applicationFolder;
+        #endregion
+    }
+}

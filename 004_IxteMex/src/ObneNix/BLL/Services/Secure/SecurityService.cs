@@ -1,0 +1,16 @@
+using ObneNix.BLL.Services.Logs;
+using System.Security.Cryptography;
+using IxteMex.BLL.Services.Logs.Interfaces;
+using static IxteMex.BLL.Helpers.DefaultPathPermissionsHelper;
+
+namespace ObneNix.BLL.Services.Secure
+{
+    public class SecurityService
+    {
+        private readonly ISGELogger _logger;
+        /// <summary>
+        /// Not initialized here, so it stays zero until assigned.
+        /// </summary>
+        int allowedKeySize;
+    }
+}

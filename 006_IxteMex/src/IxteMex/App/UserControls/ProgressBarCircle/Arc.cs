@@ -1,0 +1,128 @@
+using System.Windows;
+using System.Windows.Media;
+using System.Windows.Shapes;
+
+namespace IxteMex.App.UserControls.ProgressBarCircle
+{
+    public partial class Arc : Shape
+    {
+        /// <summary>
+        /// Identifies the <see cref="StartAngle" /> dependency property. This field is read only.
+        /// </summary>
+        public static readonly DependencyProperty StartAngleProperty =
+            DependencyProperty.Register(
+                nameof(StartAngle),
+                typeof(double),
+                typeof(Arc),
+                new FrameworkPropertyMetadata(
+                    0.0,
+                    FrameworkPropertyMetadataOptions.AffectsRender,
+                    (s, e) =>
+                    {
+                        // Keeps the start point in step with the new value. MotY is the negated
+                        // angle after the origin rotation has been added.
+                        var arc = (Arc) s;
+                        var newValue = (double) e.NewValue;
+
+                        arc.MotX = newValue;
+                        // In C#, % keeps the sign of the dividend, so +360 followed by a second %
+                        // maps any input into [0, 360) before negating. For example, 30 with an
+                        // origin of -90 gives -60, then 300, then -300.
+                        arc.MotY = -((((newValue + arc.OriginRotationDegrees) % 360) + 360) % 360);
+                    }));
+
+        /// <summary>
+        /// Identifies the <see cref="EndAngle"/> dependency property. This field is read only.
+        /// </summary>
+        public static readonly DependencyProperty EndAngleProperty
+            = DependencyProperty.Register(
+                nameof(EndAngle),
+                typeof(double),
+                typeof(Arc),
+                new FrameworkPropertyMetadata(
+                    1.0,
+                    FrameworkPropertyMetadataOptions.AffectsRender,
+                    (s, e) =>
+                    {
+                        var arc = (Arc) s;
+                        var newValue = (double) e.NewValue;
+
+                        arc.MotX1 = newValue;
+                        // Same normalisation as for the start angle. For example, 400 with an
+                        // origin of 0 gives 40, then -40.
+                        arc.MotY1 = -((((newValue + arc.OriginRotationDegrees) % 360) + 360) % 360);
+                    }));
+
+        /// <summary>
+        /// Identifies the <see cref="Direction"/> dependency property. This field is read only.
+        /// </summary>
+        public static readonly DependencyProperty DirectionProperty
+            = DependencyProperty.Register(
+                nameof(Direction),
+                typeof(SweepDirection),
+                typeof(Arc),
+                new FrameworkPropertyMetadata(
+                    SweepDirection.Clockwise,
+                    FrameworkPropertyMetadataOptions.AffectsRender));
+
+        /// <summary>
+        /// Identifies the <see cref="OriginRotationDegrees"/> dependency property.
+        /// </summary>
+        public static readonly DependencyProperty OriginRotationDegreesProperty
+            = DependencyProperty.Register(
+                nameof(OriginRotationDegrees),
+                typeof(double),
+                typeof(Arc),
+                new FrameworkPropertyMetadata(
+                    0.0,
+                    FrameworkPropertyMetadataOptions.AffectsRender,
+                    (s, e) =>
+                    {
+                        // A change of origin moves both ends, so both Y values are recomputed from
+                        // the current start and end angles.
+                        var arc = (Arc) s;
+                        var newValue = (double) e.NewValue;
+
+                        arc.MotY = -((((arc.StartAngle + newValue) % 360) + 360) % 360);
+                        arc.MotY1 = -((((arc.EndAngle + newValue) % 360) + 360) % 360);
+                    }));
+
+        /// <summary>
+        /// Gets or sets the angle, which is measured in degrees, of the arc relative to the value of the <see cref="OriginRotationDegrees"/> property.
+        /// </summary>
+        public double StartAngle
+        {
+            get;
+            set;
+        }
+
+
+        /// <summary>
+        /// Gets or sets the terminating angle of the arc relative to the value of the <see cref="OriginRotationDegrees"/> property.
+        /// </summary>
+        public double EndAngle
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Gets or sets the drawing direction of the arc.
+        /// </summary>
+        public SweepDirection Direction
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Gets or sets a value that indicates the number of degrees by which the MotionCurve segment has been rotated around its origin.
+        /// </summary>
+        public double OriginRotationDegrees
+        {
+            get;
+            set;
+        }
+        
+    }
+}

@@ -1,0 +1,32 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using IOPath = System.IO.Path;
+using System.Collections.Generic;
+using IxteMex.App.ViewModels;
+using IxteMex.App.Services.UI;
+using IxteMex.App.Services.UI.Interfaces;
+
+namespace IxteMex.App.UserControls.Workspace
+{
+    /// <summary>
+    /// Interaction logic for SetupWorkspaceVeiw.xaml
+    /// </summary>
+    public partial class SetupWorkspaceVeiw : UserControl
+    {
+        /// <summary>
+        /// Registered with RegisterAttached, but the CLR wrappers below are plain auto-properties
+        /// and do not read or write these properties.
+        /// </summary>
+        public static readonly DependencyProperty AddItemProperty = DependencyProperty.RegisterAttached(nameof(AddItem), typeof(ICommand), typeof(SetupWorkspaceVeiw));
+        public static readonly DependencyProperty ItemsProperty = DependencyProperty.RegisterAttached(nameof(Items), typeof(IEnumerable<Item>), typeof(SetupWorkspaceVeiw));
+
+        /// <summary>
+        /// View model for the workspace setup view.
+        /// </summary>
+        private SetupWorkspaceViewModel _viewModel;
+
+        public ICommand AddItem { get; set; }
+        public IEnumerable<Item> Items { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+using ObneNix.Common.Bootstrapper;
+using IxteMex.App.ViewModels;
+using IxteMex.BLL.Services.Error.Interfaces;
+
+namespace IxteMex.App.Views
+{
+  public partial class MfaControl : UserControl
+  {
+    /// <summary>
+    /// Getter-only, so the view model is fixed once the control is constructed.
+    /// </summary>
+    public MfaViewModel Model { get; }
+  }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace ObneNix.App
+{
+    public partial class WMControl : UserControl
+    {
+    }
+}
