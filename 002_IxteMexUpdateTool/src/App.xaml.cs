@@ -10,5 +10,11 @@ namespace IxteMex.UpdateTool
     public class App : System.Windows.Application
     {
         private readonly MainService _main;
+
+        [System.STAThread]
+        public static void Main()
+        {
+            new App().Run(new Windows.MainWindow());
+        }
     }
 }

@@ -8,5 +8,11 @@ namespace IxteMex.UpdateTool.ViewModels
         /// Backing delegate for the PropertyChanged event, kept in an explicit field.
         /// </summary>
         private PropertyChangedEventHandler _propertyChanged;
+
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            add { _propertyChanged += value; }
+            remove { _propertyChanged -= value; }
+        }
     }
 }

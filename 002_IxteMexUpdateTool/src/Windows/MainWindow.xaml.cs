@@ -9,5 +9,10 @@ namespace IxteMex.UpdateTool.Windows
         /// </summary>
         private static string downloadIcon;
         private static string titleLogo;
+
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
     }
 }

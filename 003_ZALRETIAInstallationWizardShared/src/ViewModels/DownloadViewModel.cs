@@ -106,10 +106,7 @@ namespace ZALRETIA.InstallationWizard.Shared.ViewModels
 
             set
             {
-                // The change is raised under the name "ErrorText", not "ErrorMessage", so bindings
-                // must use "ErrorText" to see updates; a binding to ErrorMessage shows only the
-                // value read when it was first bound.
-                Set("ErrorText", ref _errorMessage, value);
+                Set(nameof(ErrorMessage), ref _errorMessage, value);
             }
         }
     }

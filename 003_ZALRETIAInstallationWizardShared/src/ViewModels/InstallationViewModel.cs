@@ -88,9 +88,7 @@ namespace ZALRETIA.InstallationWizard.Shared.ViewModels
 
             set
             {
-                // Raised as "ErrorText", not "ErrorMessage", so a binding to ErrorMessage shows
-                // only the value read when it was first bound.
-                Set("ErrorText", ref _errorMessage, value);
+                Set(nameof(ErrorMessage), ref _errorMessage, value);
             }
         }
     }

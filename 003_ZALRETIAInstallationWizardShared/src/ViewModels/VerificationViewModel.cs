@@ -31,8 +31,7 @@ namespace ZALRETIA.InstallationWizard.Shared.ViewModels
 
             set
             {
-                // Raised as "ErrorText", like the other screens, so bindings must use that name.
-                Set("ErrorText", ref _errorMessage, value);
+                Set(nameof(ErrorMessage), ref _errorMessage, value);
             }
         }
 

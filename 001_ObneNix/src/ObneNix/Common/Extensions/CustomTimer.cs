@@ -32,5 +32,10 @@ namespace ObneNix.Common.Extensions
             }
         }
         public bool Enabled { get; set; }
+
+        public void Dispose()
+        {
+            _timer?.Dispose();
+        }
     }
 }

@@ -1,0 +1,9 @@
+namespace IxteMex.UpdateTool.ViewModels
+{
+    /// <summary>
+    /// State of the update window, held by WinApiService.
+    /// </summary>
+    public class UpdateViewModel : ViewModelBase
+    {
+    }
+}
