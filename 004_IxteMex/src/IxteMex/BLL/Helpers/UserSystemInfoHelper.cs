@@ -1,6 +1,5 @@
 using ObneNix.BLL.Services.LuxandRecognition;
 using ObneNix.BLL.Services.Logs;
-using IxteMex.Common.Helpers;
 using System.Security.Cryptography.X509Certificates;
 using System.Management;
 using System.Net.Http;

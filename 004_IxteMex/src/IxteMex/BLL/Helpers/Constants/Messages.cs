@@ -50,6 +50,11 @@ namespace IxteMex.BLL.Helpers.Constants
          public const string WebCam = "Unsuccessful attempt to establish connection with the web camera.";
          public const string InitSecureSession = "There was an error initiating the secure session.";
       }
+      public static class WorkingHours
+      {
+         public const string Alert = "Your working hours end in {0} minutes. Please save your work.";
+         public const string Ended = "Your working hours have ended.";
+      }
       public static class WarningMessages
       {
          public const string DefaultHeader = "Confirm action";

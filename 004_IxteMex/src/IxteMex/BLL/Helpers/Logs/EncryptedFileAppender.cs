@@ -2,7 +2,6 @@ using log4net.Appender;
 using IxteMex.BLL.Services.Secure;
 using System.Security.Cryptography;
 using IxteMex.Common.Enums;
-using ObneNix.BLL.Services.UtilityServices;
 
 namespace IxteMex.BLL.Helpers.Logs
 {

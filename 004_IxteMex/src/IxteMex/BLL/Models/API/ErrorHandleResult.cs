@@ -1,5 +1,6 @@
 using ObneNix.BLL.Enums.API;
 using ObneNix.BLL.Models.API;
+using IxteMex.Common.Enums;
 using System;
 
 namespace IxteMex.BLL.Models.API
@@ -10,6 +11,8 @@ namespace IxteMex.BLL.Models.API
     public class ErrorHandleResult
     {
         public BadResponseTypes Type { get; set; }
+
+        public ErrorHandleEnum Reaction { get; set; }
 
         public BaseBadResponsePayloadModel Payload { get; set; }
     }

@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 
 namespace IxteMex.BLL.Models.Provider
@@ -11,8 +12,8 @@ namespace IxteMex.BLL.Models.Provider
     /// </summary>
     public abstract class CheckStepResponseModel
     {
-        public bool IsStatusOK { get; }
-        public bool IsFailed { get; }
+        public bool IsStatusOK => Status == STATUS.VERIFIED || Status == STATUS.PASSED;
+        public bool IsFailed => Status == STATUS.REJECTED || Status == STATUS.FAILED || Status == STATUS.TIMEOUT;
         public abstract STATUS Status { get; }
         public abstract string MessageText { get; }
 
@@ -55,7 +56,7 @@ namespace IxteMex.BLL.Models.Provider
 
     public class TimeoutStateResponseModel : CheckStepResponseModel
     {
-        public override STATUS Status { get; }
+        public override STATUS Status => STATUS.TIMEOUT;
         public override string MessageText { get; }
     }
 
@@ -69,12 +70,12 @@ namespace IxteMex.BLL.Models.Provider
         [JsonConverter(typeof(StringEnumConverter))]
         public VOUCHED_STATE State { get; set; }
 
-        public override STATUS Status { get; }
+        public override STATUS Status => (STATUS)State;
 
         public override string MessageText
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get;
+            get => Message == null ? null : string.Join(" ", Message.Select(error => error.Message));
         }
     }
 
@@ -99,9 +100,9 @@ namespace IxteMex.BLL.Models.Provider
         public string Message { get; set; }
         public List<VerificationStepState> Steps { get; set; }
 
-        public override STATUS Status { get; }
+        public override STATUS Status => (STATUS)MobileStatus;
 
-        public override string MessageText { get; }
+        public override string MessageText => Message;
     }
 
     public class VerificationStepState

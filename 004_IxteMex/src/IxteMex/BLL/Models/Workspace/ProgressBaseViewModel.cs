@@ -1,4 +1,3 @@
-using IxteMex.BLL.Services.Workspace;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;

@@ -24,7 +24,7 @@ namespace IxteMex.BLL.Services.API
         #region props
         private readonly string _urlPrefix;
         public string Uri { get; set; }
-        public RegisterResponseModel RegisterModel { get; set; }
+        public Models.Provider.RegisterResponseModel RegisterModel { get; set; }
         #endregion
 
         #region private methods

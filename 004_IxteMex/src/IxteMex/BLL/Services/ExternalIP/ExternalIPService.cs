@@ -1,5 +1,4 @@
 using ObneNix.BLL.Services.Logs;
-using IxteMex.BLL.Models.External;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Threading;

@@ -1,4 +1,3 @@
-using ObneNix.BLL.Common;
 using ObneNix.BLL.Services.Logs;
 using IxteMex.BLL.Models.Guardians;
 using IxteMex.BLL.Services.API.Interfaces;

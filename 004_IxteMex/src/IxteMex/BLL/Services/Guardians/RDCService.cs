@@ -25,6 +25,13 @@ namespace IxteMex.BLL.Services.Guardians
         public event DetectedRemoteDesktopSession DetectedRemoteDesktopSessionHandler;
         #endregion
 
+        #region Public methods
+        public bool IsRemoteDesktopSession()
+        {
+            return GetSystemMetrics(SM_REMOTESESSION);
+        }
+        #endregion
+
         #region Private methods
 
         /// <summary>

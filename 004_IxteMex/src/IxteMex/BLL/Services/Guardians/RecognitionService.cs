@@ -1,11 +1,9 @@
 using ObneNix.BLL.Enums;
-using ObneNix.BLL.Exceptions;
 using ObneNix.BLL.Models;
 using ObneNix.BLL.Models.API;
 using ObneNix.BLL.Models.Guardians;
 using ObneNix.BLL.Services.Logs;
 using ObneNix.BLL.Services.ObjectDetection;
-using ObneNix.BLL.Services.Snapshot;
 using ObneNix.Common.Enums;
 using ObneNix.Common.Enums.DLL_Injection;
 using IxteMex.BLL.Models.Workspace;
@@ -63,5 +61,11 @@ namespace IxteMex.BLL.Services.Guardians
         RecognizerStatus _lastFailedStatus = RecognizerStatus.Default;
         Stopwatch _unauthDelayStopWathes;
         bool previousSnapHasAuthUser;
+
+        public void Dispose()
+        {
+            _faceIdTimer?.Dispose();
+            _timerDeviceDetection?.Dispose();
+        }
     }
 }

@@ -1,7 +1,4 @@
-using IxteMex.BLL.Services.Profile;
 using ObneNix.DAL.Storage;
-using IxteMex.BLL.Services.Profile.Interfaces;
-using IxteMex.DAL.Storage.ProfileRegistry;
 using IxteMex.Common;
 using System.Runtime.CompilerServices;
 
@@ -28,10 +25,17 @@ namespace IxteMex.BLL.Services.IPC_Chanels
         public string RDWTitile { get => _rdwTitile; set => _rdwTitile = value; }
         public int VerifyStateFrequncy { get => _verifyStateFrequncy; set => _verifyStateFrequncy = value; }
         public string TargetLogFileDir { get => _targetLogFileDir; set => _targetLogFileDir = value; }
-        /// <summary>
-        /// Returns the stored instance, which is null until it is assigned.
-        /// </summary>
-        public static IPCProfileService GetInstance => instance;
+        public static IPCProfileService GetInstance
+        {
+            get
+            {
+                // The lock makes concurrent first calls share one instance.
+                lock (Instancelock)
+                {
+                    return instance == null ? (instance = new IPCProfileService()) : instance;
+                }
+            }
+        }
         #endregion
     }
 }

@@ -1,8 +1,5 @@
 using ObneNix.BLL.Services.Logs;
 using ObneNix.BLL.Services.Profile;
-using ObneNix.Common.IPCService;
-using ObneNix.Common.IPCService.Exceptions;
-using IxteMex.Common.Enums.IPCService;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting;

@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters;
 
@@ -11,6 +13,20 @@ namespace IxteMex.BLL.Services.InstallationUtility
         /// False by default.
         /// </summary>
         private bool m_bVerbose;
+
+        public void ReportEvent(ExporterEventKind eventKind, int eventCode, string eventMsg)
+        {
+            if (m_bVerbose)
+                Console.WriteLine(eventMsg);
+        }
+
+        /// <summary>
+        /// Referenced assemblies are not exported here, so no type library is handed back.
+        /// </summary>
+        public object ResolveRef(Assembly assembly)
+        {
+            return null;
+        }
     }
 
     // *** class DLLRegister ***

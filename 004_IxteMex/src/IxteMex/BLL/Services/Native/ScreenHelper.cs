@@ -11,6 +11,11 @@ namespace IxteMex.BLL.Services.Native
     {
         private readonly Screen screen;
 
+        public WpfScreen(Screen screen)
+        {
+            this.screen = screen;
+        }
+
         /// <summary>
         /// Each get creates a new wrapper, so two reads return different objects for the same
         /// screen.

@@ -5,14 +5,11 @@ using ObneNix.BLL.Services.Logs;
 using ObneNix.BLL.Services.Profile;
 using ObneNix.BLL.Services.ThirdParty;
 using SG.ManagedInjector;
-using SGDLL;
 using Polly;
 using IxteMex.BLL.Services.API.Interfaces;
-using IxteMex.Common.Enums.IPCService;
 using IPS = RENNOTIA.IPS.Common_x86;
 using System;
 using System.Collections.Generic;
-using static IxteMex.Common.Enums.SessionState;
 using ObneNix.BLL.Services.API.RetryAPI;
 using IxteMex.BLL.Services.IPC_Chanels;
 

@@ -1,5 +1,4 @@
 using ObneNix.BLL.Services.Profile;
-using ObneNix.BLL.Services.Profile.Interfaces;
 using ObneNix.DAL.Storage;
 using IxteMex.BLL.Models.API;
 using IxteMex.BLL.Models.Workspace;
@@ -15,10 +14,9 @@ namespace IxteMex.BLL.Services.ThirdParty
     public sealed class WorkspaceSorceService
     {
         /// <summary>
-        /// Lock object for creating the singleton instance. It has no initializer here, unlike the
-        /// one in IPCProfileService.
+        /// Lock object for creating the singleton instance.
         /// </summary>
-        private static readonly object Instancelock;
+        private static readonly object Instancelock = new object();
         private static WorkspaceSorceService instance;
 
         /// <summary>
@@ -35,9 +33,16 @@ namespace IxteMex.BLL.Services.ThirdParty
             }
         }
 
-        /// <summary>
-        /// Returns the stored instance as is; it is null until something assigns it.
-        /// </summary>
-        public static WorkspaceSorceService GetInstance => instance;
+        public static WorkspaceSorceService GetInstance
+        {
+            get
+            {
+                // The lock makes concurrent first calls share one instance.
+                lock (Instancelock)
+                {
+                    return instance == null ? (instance = new WorkspaceSorceService()) : instance;
+                }
+            }
+        }
     }
 }

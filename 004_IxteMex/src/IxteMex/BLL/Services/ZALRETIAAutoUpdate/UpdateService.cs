@@ -1,4 +1,3 @@
-using IxteMex.Common.Enums.UpdateService;
 using IxteMex.Common;
 using System.Collections.Generic;
 using System.IO;

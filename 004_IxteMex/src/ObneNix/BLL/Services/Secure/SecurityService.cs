@@ -1,7 +1,6 @@
 using ObneNix.BLL.Services.Logs;
 using System.Security.Cryptography;
 using IxteMex.BLL.Services.Logs.Interfaces;
-using static IxteMex.BLL.Helpers.DefaultPathPermissionsHelper;
 
 namespace ObneNix.BLL.Services.Secure
 {

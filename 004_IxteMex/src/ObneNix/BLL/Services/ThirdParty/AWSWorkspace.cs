@@ -1,6 +1,5 @@
 using ObneNix.BLL.Abstraction.ThirdParty;
 using ObneNix.BLL.Services.Guardians;
-using ObneNix.BLL.Services.IPC_Chanels;
 using ObneNix.BLL.Services.Logs;
 using ObneNix.BLL.Services.Profile;
 using SG.ManagedInjector;

@@ -8,10 +8,17 @@ namespace ObneNix.BLL.Services.UDPListener
     /// </summary>
     public sealed class UDPService
     {
-        /// <summary>
-        /// The getter has no body, so it is not wired to the instance field.
-        /// </summary>
-        public static UDPService GetInstance { get; }
+        public static UDPService GetInstance
+        {
+            get
+            {
+                // The lock makes concurrent first calls share one instance.
+                lock (Instancelock)
+                {
+                    return instance == null ? (instance = new UDPService()) : instance;
+                }
+            }
+        }
 
         private static readonly object Instancelock = new object();
 

@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using ObneNix.BLL.Exceptions;
 using ObneNix.BLL.Services.Logs;
 using ObneNix.Common.Enums.DLL_Injection;
 using System.Net.Http;
@@ -7,17 +6,16 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using ObneNix.BLL.Services.ThirdParty;
-using ObneNix.BLL.Helpers;
-using ObneNix.Common.Helpers;
 using IxteMex.Common.Enums;
 using IxteMex.BLL.Services.Verifications.Interfaces;
 using ObneNix.BLL.Services.API.RetryAPI;
 using IxteMex.BLL.Services.API.Interfaces;
 using IxteMex.BLL.Services.Error.Interfaces;
 using ObneNix.BLL.Services.Profile;
-using ObneNix.BLL.Helpers.Constants;
-using IxteMex.Common.Helpers;
 using IxteMex.BLL.Services.Error.Exceptions;
+using IxteMex.BLL.Helpers.Constants;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace ObneNix.BLL.Services.Verifications
 {
@@ -37,5 +35,15 @@ namespace ObneNix.BLL.Services.Verifications
         /// Starts false, so a new instance counts as not verified until its check sets it.
         /// </summary>
         bool _isVerified = false;
+
+        public Task UpdateActualState(bool successInviroments, CancellationToken token)
+        {
+            return Task.Run(() =>
+            {
+                _isVerified = successInviroments;
+                if (!_isVerified)
+                    throw new VerificationException(Messages.Verifications.InitEnv);
+            }, token);
+        }
     }
 }

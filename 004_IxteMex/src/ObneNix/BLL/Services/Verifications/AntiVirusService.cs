@@ -1,4 +1,3 @@
-using ObneNix.BLL.Exceptions;
 using ObneNix.BLL.Services.API.RetryAPI;
 using ObneNix.BLL.Services.Logs;
 using ObneNix.BLL.Services.Profile;
@@ -9,6 +8,11 @@ using IxteMex.BLL.Services.Error.Interfaces;
 using IxteMex.BLL.Services.Verifications.Interfaces;
 using IxteMex.Common.Enums;
 using IxteMex.BLL.Models.API;
+using IxteMex.BLL.Helpers.Constants;
+using IxteMex.BLL.Services.Error.Exceptions;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Management;
 
 namespace ObneNix.BLL.Services.Verifications
 {
@@ -27,5 +31,27 @@ namespace ObneNix.BLL.Services.Verifications
         /// it.
         /// </summary>
         bool _isVerified = false;
+
+        public Task UpdateActualState(bool successInviroments, CancellationToken token)
+        {
+            return Task.Run(() =>
+            {
+                _isVerified = IsAntivirusRegistered();
+                if (!_isVerified)
+                    throw new VerificationException(Messages.Verifications.AntiVirusMsg);
+            }, token);
+        }
+
+        /// <summary>
+        /// Antivirus products register themselves with the Windows Security Center.
+        /// </summary>
+        private static bool IsAntivirusRegistered()
+        {
+            using (var searcher = new ManagementObjectSearcher(@"root\SecurityCenter2", "SELECT * FROM AntivirusProduct"))
+            using (var products = searcher.Get())
+            {
+                return products.Count > 0;
+            }
+        }
     }
 }

@@ -1,4 +1,3 @@
-using ObneNix.BLL.Exceptions;
 using ObneNix.BLL.Services.API.RetryAPI;
 using ObneNix.BLL.Services.Guardians;
 using ObneNix.BLL.Services.Logs;
@@ -8,6 +7,10 @@ using IxteMex.BLL.Services.API.Interfaces;
 using IxteMex.BLL.Services.Verifications.Interfaces;
 using IxteMex.Common.Enums;
 using System.Net.NetworkInformation;
+using IxteMex.BLL.Helpers.Constants;
+using IxteMex.BLL.Services.Error.Exceptions;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace ObneNix.BLL.Services.Verifications
 {
@@ -26,5 +29,20 @@ namespace ObneNix.BLL.Services.Verifications
         /// False until this instance's camera check sets it.
         /// </summary>
         bool _isVerified = false;
+
+        public CameraService(CamDeviceService camDeviceService)
+        {
+            _camDeviceService = camDeviceService;
+        }
+
+        public Task UpdateActualState(bool successInviroments, CancellationToken token)
+        {
+            return Task.Run(() =>
+            {
+                _isVerified = _camDeviceService.IsCameraConnected();
+                if (!_isVerified)
+                    throw new VerificationException(Messages.Verifications.WebCam);
+            }, token);
+        }
     }
 }

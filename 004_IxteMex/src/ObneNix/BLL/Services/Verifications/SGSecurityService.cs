@@ -6,6 +6,10 @@ using IxteMex.BLL.Services.API.Interfaces;
 using IxteMex.BLL.Services.Error.Interfaces;
 using IxteMex.BLL.Services.Guardians;
 using IxteMex.BLL.Services.Verifications.Interfaces;
+using IxteMex.BLL.Helpers.Constants;
+using IxteMex.BLL.Services.Error.Exceptions;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace ObneNix.BLL.Services.Verifications
 {
@@ -31,5 +35,22 @@ namespace ObneNix.BLL.Services.Verifications
         /// Defaults to false.
         /// </summary>
         private bool displayModelToggle;
+
+        public SGSecurityService(RDCService rdcService)
+        {
+            _rdcService = rdcService;
+        }
+
+        /// <summary>
+        /// A secure session cannot run inside a remote desktop session.
+        /// </summary>
+        public Task UpdateActualState(bool successInviroments, CancellationToken token)
+        {
+            return Task.Run(() =>
+            {
+                if (_rdcService.IsRemoteDesktopSession())
+                    throw new VerificationException(Messages.Verifications.InitSecureSession);
+            }, token);
+        }
     }
 }

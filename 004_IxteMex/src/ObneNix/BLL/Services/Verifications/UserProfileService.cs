@@ -1,13 +1,10 @@
-using ObneNix.BLL.Exceptions;
 using ObneNix.BLL.Services.API.RetryAPI;
-using ObneNix.BLL.Services.Configuration;
 using ObneNix.BLL.Services.Guardians;
 using ObneNix.BLL.Services.Logs;
 using ObneNix.BLL.Services.LuxandRecognition;
 using ObneNix.BLL.Services.Secure;
 using ObneNix.BLL.Services.Profile;
 using ObneNix.BLL.Services.WaterMark;
-using ObneNix.BLL.Services.Navigation;
 using ObneNix.Common.Enums.DLL_Injection;
 using IxteMex.BLL.Services.API.Interfaces;
 using IxteMex.BLL.Services.Verifications.Interfaces;
@@ -15,6 +12,10 @@ using IxteMex.Common.Enums;
 using IxteMex.BLL.Services.Error.Interfaces;
 using System;
 using IxteMex.BLL.Services.UserConfigsFile.Interfaces;
+using IxteMex.BLL.Helpers.Constants;
+using IxteMex.BLL.Services.Error.Exceptions;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace ObneNix.BLL.Services.Verifications
 {
@@ -52,5 +53,20 @@ namespace ObneNix.BLL.Services.Verifications
         /// False until this instance's check sets it.
         /// </summary>
         bool _isVerified = false;
+
+        public UserProfileService(ProfileService profileService)
+        {
+            _profileService = profileService;
+        }
+
+        public Task UpdateActualState(bool successInviroments, CancellationToken token)
+        {
+            return Task.Run(() =>
+            {
+                _isVerified = _profileService.Configuration != null;
+                if (!_isVerified)
+                    throw new VerificationException(Messages.Verifications.UserProfile);
+            }, token);
+        }
     }
 }

@@ -1,4 +1,3 @@
-using ObneNix.BLL.Exceptions;
 using ObneNix.BLL.Services.API.RetryAPI;
 using ObneNix.BLL.Services.Guardians;
 using ObneNix.BLL.Services.Logs;
@@ -8,8 +7,12 @@ using IxteMex.BLL.Services.API.Interfaces;
 using IxteMex.BLL.Services.Error.Interfaces;
 using IxteMex.BLL.Services.Verifications.Interfaces;
 using IxteMex.Common.Enums;
-using IxteMex.Common.Helpers;
 using System.Management;
+using IxteMex.BLL.Helpers.Constants;
+using IxteMex.BLL.Services.Error.Exceptions;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Linq;
 
 namespace ObneNix.BLL.Services.Verifications
 {
@@ -33,5 +36,35 @@ namespace ObneNix.BLL.Services.Verifications
         /// Starts false, so the environment counts as not checked until this instance sets it.
         /// </summary>
         bool _isVerified = false;
+
+        public Task UpdateActualState(bool successInviroments, CancellationToken token)
+        {
+            return Task.Run(() =>
+            {
+                _isVerified = !IsVirtualMachine();
+                if (!_isVerified)
+                    throw new VerificationException(Messages.Verifications.VMEnv);
+            }, token);
+        }
+
+        /// <summary>
+        /// Hypervisors show through the manufacturer or model of the computer system.
+        /// </summary>
+        private static bool IsVirtualMachine()
+        {
+            var markers = new[] { "virtual", "vmware", "qemu", "xen", "kvm" };
+            using (var searcher = new ManagementObjectSearcher("SELECT Manufacturer, Model FROM Win32_ComputerSystem"))
+            using (var systems = searcher.Get())
+            {
+                foreach (var system in systems)
+                {
+                    var hardware = $"{system["Manufacturer"]} {system["Model"]}".ToLowerInvariant();
+                    if (markers.Any(hardware.Contains))
+                        return true;
+                }
+            }
+
+            return false;
+        }
     }
 }

@@ -16,5 +16,14 @@ namespace ObneNix.BLL.Services.Verifications
         /// Null until assigned. ManagementObjectCollection implements IDisposable.
         /// </summary>
         ManagementObjectCollection moc = null;
+
+        public void Dispose()
+        {
+            if (_disposed)
+                return;
+
+            moc?.Dispose();
+            _disposed = true;
+        }
     }
 }

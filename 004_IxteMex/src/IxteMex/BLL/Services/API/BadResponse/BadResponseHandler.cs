@@ -1,6 +1,13 @@
+using IxteMex.BLL.Helpers.Constants;
 using IxteMex.BLL.Models.API;
 using IxteMex.BLL.Services.API.Interfaces;
+using IxteMex.BLL.Services.Error.Interfaces;
+using IxteMex.BLL.Services.Logs.Interfaces;
 using IxteMex.Common.Enums;
+using Newtonsoft.Json;
+using ObneNix.BLL.Models.API;
+using ObneNix.BLL.Models.Errors;
+using RestSharp;
 using System.Collections.Generic;
 
 namespace IxteMex.BLL.Services.API.BadResponse
@@ -15,6 +22,11 @@ namespace IxteMex.BLL.Services.API.BadResponse
 
         public THandleModel this[THandleKey key] => _handlers[key];
         #endregion
+
+        public HandlerBuilder(Dictionary<THandleKey, THandleModel> handlers)
+        {
+            _handlers = handlers;
+        }
 
     }
 
@@ -43,6 +55,12 @@ namespace IxteMex.BLL.Services.API.BadResponse
 
         #region publics
         public ErrorHandleResult Result { get => _result; private set => _result = value; }
+
+        public void Handle(IRestResponse response, ErrorModel errorModel)
+        {
+            _result.Payload = JsonConvert.DeserializeObject<BaseBadResponsePayloadModel>(response.Content);
+            errorModel.BadMessage = Messages._400.Unauthorized;
+        }
         #endregion
     }
 
@@ -60,6 +78,27 @@ namespace IxteMex.BLL.Services.API.BadResponse
 
         #region publics
         public ErrorHandleResult Result { get => _result; private set => _result = value; }
+
+        /// <summary>
+        /// The body carries the agreements the user has to accept.
+        /// </summary>
+        public void Handle(IRestResponse response, ErrorModel errorModel)
+        {
+            _result.Payload = JsonConvert.DeserializeObject<AgreementsBadResponseModel>(response.Content);
+        }
         #endregion
+    }
+
+    /// <summary>
+    /// Logs through ISGELogger and reports through IErrorService. Both are readonly.
+    /// </summary>
+    public class BadResponseHandler
+    {
+        private readonly ISGELogger _logger;
+        private readonly IErrorService _errorService;
+        /// <summary>
+        /// A builder keyed by int that yields IBadResponseHandler instances.
+        /// </summary>
+        private readonly HandlerBuilder<int, IBadResponseHandler> _handlerBuilder;
     }
 }

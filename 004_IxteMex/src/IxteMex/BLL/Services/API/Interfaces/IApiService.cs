@@ -3,8 +3,6 @@ using System.Threading.Tasks;
 using ObneNix.BLL.Models;
 using ObneNix.BLL.Models.API;
 using ObneNix.BLL.Models.Init;
-using ObneNix.BLL.Models.MFA;
-using ObneNix.BLL.Models.Mobile;
 using IxteMex.BLL.Models.ShoulderSurfing;
 using IxteMex.BLL.Models.API;
 using IxteMex.BLL.Models.IdRandD;
@@ -16,9 +14,6 @@ using RestSharp;
 using ObneNix.BLL.Models.WaterMark;
 using IxteMex.BLL.Models.LivenessDetection;
 using System.Drawing;
-using MessageModel = ObneNix.BLL.Models.API.MessageModel;
-using ObneNix.BLL.Models.ConfigModels;
-using ObneNix.CameraSurveillance.Models;
 using Image = System.Drawing.Image;
 
 namespace IxteMex.BLL.Services.API.Interfaces

@@ -1,10 +1,6 @@
 using ObneNix.BLL.Models.API;
-using ObneNix.BLL.Models.API.Session;
 using ObneNix.BLL.Models.Errors;
-using ObneNix.BLL.Models.Guard;
-using ObneNix.BLL.Models.Secure;
 using IxteMex.BLL.Models.API;
-using IxteMex.BLL.Models.Init;
 using RestSharp;
 
 

@@ -28,5 +28,10 @@ namespace IxteMex.BLL.Services.Error.Exceptions
     public class VerificationException : Exception
     {
         string _message;
+
+        public VerificationException(string message) : base(message)
+        {
+            _message = message;
+        }
     }
 }

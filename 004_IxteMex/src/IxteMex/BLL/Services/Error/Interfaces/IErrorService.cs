@@ -1,4 +1,3 @@
-using ObneNix.BLL.Models.Enums;
 using ObneNix.BLL.Models.Errors;
 using System;
 

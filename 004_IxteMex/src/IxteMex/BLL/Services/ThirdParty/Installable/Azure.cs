@@ -1,4 +1,5 @@
-using IxteMex.Common.Enums.UpgradeMode;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace IxteMex.BLL.Services.ThirdParty.Installable
 {
@@ -16,6 +17,12 @@ namespace IxteMex.BLL.Services.ThirdParty.Installable
         public override string AppName { get; set; }
         public override string InstallerName { get; set; }
         public override string ApplicationFolder { get; set; }
+
+        public override bool ServerHasUpperVersion(string localVersion, string remoteVersion) => IsUpperVersion(localVersion, remoteVersion);
+
+        public override Task<bool> Install(string executableFolder) => RunInstallScript(executableFolder);
+
+        public override bool Uninstall(string productKey, string executableFolder, CancellationToken token) => RunUninstallScript(productKey, executableFolder, token);
 
         #endregion
 

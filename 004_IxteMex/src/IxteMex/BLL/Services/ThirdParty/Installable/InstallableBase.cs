@@ -1,5 +1,10 @@
 using IxteMex.BLL.Interfaces;
+using IxteMex.BLL.Models.Workspace;
 using IxteMex.Common;
+using Microsoft.Win32;
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
@@ -45,6 +50,89 @@ namespace IxteMex.BLL.Services.ThirdParty.Installable
         /// Static and re-read on each access, and it is the same folder for every installer.
         /// </summary>
         public static string ClientDir { [MethodImpl(MethodImplOptions.NoInlining)] get => WinApiService.GetLocalAppDataFolderPath(); }
+
+        /// <summary>
+        /// Registry keys under which installed programs are listed, for 64- and 32-bit programs.
+        /// </summary>
+        private static readonly string[] UninstallKeys =
+        {
+            @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall",
+            @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall"
+        };
+
+        /// <summary>
+        /// Looks for AppName among the programs installed for the machine or the user; the product
+        /// key is the name of the program's Uninstall key.
+        /// </summary>
+        public InstallableResult Exists()
+        {
+            foreach (var root in new[] { Registry.LocalMachine, Registry.CurrentUser })
+            foreach (var keyName in UninstallKeys)
+            using (var uninstallKey = root.OpenSubKey(keyName))
+            {
+                if (uninstallKey == null)
+                    continue;
+
+                foreach (var productKey in uninstallKey.GetSubKeyNames())
+                using (var product = uninstallKey.OpenSubKey(productKey))
+                {
+                    if (string.Equals(product?.GetValue("DisplayName") as string, AppName, StringComparison.OrdinalIgnoreCase))
+                    {
+                        return new InstallableResult
+                        {
+                            IsSuccess = true,
+                            AppVersion = product.GetValue("DisplayVersion") as string,
+                            UninstallString = product.GetValue("UninstallString") as string,
+                            ProductKey = productKey
+                        };
+                    }
+                }
+            }
+
+            return new InstallableResult { IsSuccess = false };
+        }
+
+        protected static bool IsUpperVersion(string localVersion, string remoteVersion)
+        {
+            return Version.Parse(remoteVersion) > Version.Parse(localVersion);
+        }
+
+        /// <summary>
+        /// Runs the folder's install.ps1 with PowerShell; true when it exits with 0.
+        /// </summary>
+        protected static async Task<bool> RunInstallScript(string executableFolder)
+        {
+            var script = Path.Combine(executableFolder, "install.ps1");
+            using (var process = StartHidden("powershell.exe", $"-NoProfile -ExecutionPolicy Bypass -File \"{script}\""))
+            {
+                await Task.Run(() => process.WaitForExit());
+                return process.ExitCode == 0;
+            }
+        }
+
+        /// <summary>
+        /// Runs the folder's uninstall.bat for the product key; a cancelled token stops it, and then
+        /// the result is false.
+        /// </summary>
+        protected static bool RunUninstallScript(string productKey, string executableFolder, CancellationToken token)
+        {
+            var script = Path.Combine(executableFolder, "uninstall.bat");
+            using (var process = StartHidden("cmd.exe", $"/c \"\"{script}\" {productKey}\""))
+            using (token.Register(() => { if (!process.HasExited) process.Kill(); }))
+            {
+                process.WaitForExit();
+                return !token.IsCancellationRequested && process.ExitCode == 0;
+            }
+        }
+
+        private static Process StartHidden(string fileName, string arguments)
+        {
+            return Process.Start(new ProcessStartInfo(fileName, arguments)
+            {
+                CreateNoWindow = true,
+                UseShellExecute = false
+            });
+        }
         #endregion
     }
 }

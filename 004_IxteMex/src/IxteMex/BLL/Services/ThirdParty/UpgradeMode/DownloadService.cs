@@ -1,6 +1,5 @@
 using log4net;
 using ObneNix.BLL.Services.Logs;
-using IxteMex.Common.Enums.UpgradeMode;
 using Polly;
 using System;
 using System.Diagnostics;

@@ -1,0 +1,11 @@
+namespace IxteMex.Common.Enums
+{
+    /// <summary>
+    /// How the client reacts to a bad server response.
+    /// </summary>
+    public enum ErrorHandleEnum
+    {
+        OneTimeMessageAndNotification,
+        MessageToServer
+    }
+}

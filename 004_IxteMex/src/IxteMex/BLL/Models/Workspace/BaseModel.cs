@@ -1,0 +1,9 @@
+namespace IxteMex.BLL.Models.Workspace
+{
+    /// <summary>
+    /// Base of the workspace models.
+    /// </summary>
+    public class BaseModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace IxteMex.BLL.Services.API.Mapper
+{
+    /// <summary>
+    /// Maps server models to the client's models.
+    /// </summary>
+    public interface IMapper
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace IxteMex.BLL.Services.EnvironmentsAnalysis.Interfaces
+{
+    /// <summary>
+    /// Runs the verifications of the environment.
+    /// </summary>
+    public interface IVerificationService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneNix.BLL.Enums.API
+{
+    /// <summary>
+    /// Kinds of bad server responses.
+    /// </summary>
+    public enum BadResponseTypes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneNix.BLL.Enums
+{
+    /// <summary>
+    /// Outcome of a liveness check.
+    /// </summary>
+    public enum LivenessStatus
+    {
+    }
+}

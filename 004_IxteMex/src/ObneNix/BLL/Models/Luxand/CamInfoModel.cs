@@ -1,0 +1,9 @@
+namespace ObneNix.BLL.Models.Luxand
+{
+    /// <summary>
+    /// One camera the user can pick.
+    /// </summary>
+    public class CamInfoModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneNix.BLL.Services.Guardians
+{
+    /// <summary>
+    /// Keyboard hook of the guarded session.
+    /// </summary>
+    public class KeyboardHookService
+    {
+    }
+}
