@@ -1,7 +1,5 @@
 using log4net;
-using ObneNix.BLL.Services.Dialogs;
 using IxteMex.BLL.Services.Guardians;
-using IxteMex.BLL.Services.MessageListener;
 using System.ComponentModel;
 using System.Configuration.Install;
 using System.Windows;

@@ -27,5 +27,11 @@ namespace IxteMex.App.Helpers
 
         public event RawKeyEventHandler KeyDown;
         public event RawKeyEventHandler KeyUp;
+
+        public void Dispose()
+        {
+            InterceptKeys.UnhookWindowsHookEx(hookId);
+            hookId = IntPtr.Zero;
+        }
     }
 }

@@ -27,5 +27,16 @@ namespace IxteMex.App.Properties
                 this["UserProfileData"] = value;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("ZALRETIA")]
+        public string Organization
+        {
+            get
+            {
+                return (string)this["Organization"];
+            }
+        }
     }
 }

@@ -61,4 +61,18 @@ public partial class AgreementsViewModel : ViewModelBase
     public bool agreementChecked;
 
     // Event
+
+    private void DoAgree()
+    {
+        Passed = true;
+        Status = AgreementsStatus.Agreed;
+        OnClose?.Invoke(this, EventArgs.Empty);
+    }
+
+    private void DoDecline()
+    {
+        Passed = false;
+        Status = AgreementsStatus.Declined;
+        OnClose?.Invoke(this, EventArgs.Empty);
+    }
 }

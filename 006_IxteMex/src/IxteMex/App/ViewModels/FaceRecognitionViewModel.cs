@@ -154,5 +154,50 @@ public partial class FaceRecognitionViewModel : ViewModelBase, IVerification
     public ICommand SubmitCommand => _submitCommand ?? (_submitCommand = new RelayCommand(DoSubmit));
 
     public ICommand RetakeCommand => _retakeCommand ?? (_retakeCommand = new RelayCommand(DoRetake));
+
+    /// <summary>
+    /// Takes the frame on show as the photo and offers to submit or retake it.
+    /// </summary>
+    private void DoTakePhoto()
+    {
+        CroppedPhoto = Image;
+        CroppedFaceVis = Visibility.Visible;
+        ImageVis = Visibility.Collapsed;
+        EvaluatePanelVis = Visibility.Collapsed;
+        SubmitPanelVis = Visibility.Visible;
+    }
+
+    private void DoRetake()
+    {
+        CroppedPhoto = null;
+        CroppedFaceVis = Visibility.Collapsed;
+        ImageVis = Visibility.Visible;
+        SubmitPanelVis = Visibility.Collapsed;
+        EvaluatePanelVis = Visibility.Visible;
+    }
+
+    /// <summary>
+    /// Submits the photo, shows the message and closes the window after DelayBeforeClosing.
+    /// </summary>
+    private async void DoSubmit()
+    {
+        _isClosing = true;
+        SubmitPanelVis = Visibility.Collapsed;
+        MessageVis = Visibility.Visible;
+        await Task.Delay(DelayBeforeClosing);
+        Owner?.Close();
+    }
     // Commands
+
+    /// <summary>
+    /// The face check passes once a photo was submitted, which is when the window starts closing.
+    /// </summary>
+    public Task UpdateActualState(bool successInviroments, CancellationToken token)
+    {
+        return Task.Run(() =>
+        {
+            if (!_isClosing)
+                throw new VerificationException(Messages.Verifications.SelectedCam);
+        }, token);
+    }
 }

@@ -31,4 +31,13 @@ public partial class IDRandDViewModel : ViewModelBase
     /// Built on first read, then reused.
     /// </summary>
     public ICommand CancelCommand => _cancelCommand ??= new RelayCommand(DoCancel);
+
+    /// <summary>
+    /// Remembers that the user cancelled, so the wait that ends is not taken for a timeout.
+    /// </summary>
+    private void DoCancel()
+    {
+        _canceledByCommand = true;
+        _cts?.Cancel();
+    }
 }

@@ -47,4 +47,10 @@ public partial class LogsViewModel : BindableBase
     }
 
     public event Action? ItemAdded;
+
+    private void Logs_CollectionChanged(object? sender, NotifyCollectionChangedEventArgs e)
+    {
+        if (e.Action == NotifyCollectionChangedAction.Add)
+            ItemAdded?.Invoke();
+    }
 }

@@ -88,5 +88,10 @@ public partial class SecurityStatusViewModel : ViewModelBase
 
     public ICommand ForwardCommand => _forwardCommand ?? (_forwardCommand = new RelayCommand(DoForwardClick));
 
+    private void DoForwardClick()
+    {
+        ForwardClickHandler?.Invoke();
+    }
+
     // Commands
 }

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
-using IxteMex.App.Windows.Views;
 using IxteMex.BLL.Helpers;
 using IxteMex.BLL.Windows.Commands;
 using IxteMex.App.Views.Bases;

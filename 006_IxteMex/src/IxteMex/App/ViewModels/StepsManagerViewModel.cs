@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using IxteMex.App.Windows.Views;
 namespace IxteMex.App.ViewModels
 {
     /// <summary>

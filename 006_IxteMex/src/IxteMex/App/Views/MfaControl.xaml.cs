@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using ObneNix.Common.Bootstrapper;
 using IxteMex.App.ViewModels;
 using IxteMex.BLL.Services.Error.Interfaces;
 

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using IxteMex.BLL.Models.API.Device;
-using IxteMex.BLL.Models.Sms;
-using IxteMex.BLL.Services.Sms;
 
 namespace IxteMex.App.Views
 {

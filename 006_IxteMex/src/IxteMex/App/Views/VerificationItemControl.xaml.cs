@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ObneNix.Common.Bootstrapper;
 
 namespace IxteMex.App.Views
 {
@@ -25,6 +24,11 @@ namespace IxteMex.App.Views
     public static readonly DependencyProperty statusIconColorProperty;
     public static readonly DependencyProperty visabilityControlProperty;
     public static readonly DependencyProperty spinStateProperty;
+
+    public VerificationItemControl()
+    {
+      InitializeComponent();
+    }
 
     public string Text { get; set; }
 

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using FontAwesome5;
 using FontAwesome5.WPF;
-using ObneNix.BLL.Services.Errors;
 
 namespace IxteMex.App.Windows
 {

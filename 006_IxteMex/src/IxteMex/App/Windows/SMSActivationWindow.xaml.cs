@@ -1,7 +1,5 @@
 using System.Windows;
-using ObneNix.BLL.Models.ApplicationEvents;
 using IxteMex.App.ViewModels;
-using IxteMex.BLL.Services.Application.Interfaces;
 
 namespace IxteMex.App.Windows
 {

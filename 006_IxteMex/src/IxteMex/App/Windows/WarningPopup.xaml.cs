@@ -2,15 +2,10 @@ using System.Windows;
 using System.Windows.Threading;
 using ObneNix.App.Manager;
 using ObneNix.BLL.Models;
-using ObneNix.BLL.Models.ApplicationEvents;
 using ObneNix.BLL.Models.Errors;
-using ObneNix.BLL.Models.Users;
-using ObneNix.BLL.Services.Application.Interfaces;
 using ObneNix.BLL.Services.Secure;
 using IxteMex.BLL.Services.API.Interfaces;
 using IxteMex.BLL.Services.Error.Interfaces;
-using IxteMex.BLL.Services.Sms;
-using IxteMex.BLL.Services.Sms.Interface;
 
 namespace IxteMex.App.Windows
 {

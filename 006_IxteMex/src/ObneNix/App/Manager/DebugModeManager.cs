@@ -1,5 +1,4 @@
 using ObneNix.App.Windows;
-using ObneNix.BLL.Services.Discords;
 using ObneNix.BLL.Services.Guardians;
 using ObneNix.BLL.Services.Profile;
 using ObneNix.BLL.Models.Guardians;

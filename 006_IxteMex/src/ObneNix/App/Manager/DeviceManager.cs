@@ -1,11 +1,7 @@
 using System;
 using System.Windows;
 using IxteMex.BLL.Services.Error.Interfaces;
-using IxteMex.App.Resources.Localization;
-using IxteMex.App.Windows.Views;
 using IxteMex.BLL.Services.API.Interfaces;
-using IxteMex.BLL.Models.ErrorReport.Enums;
-using IxteMex.App.Services.UI;
 using ObneNix.BLL.Services.ThirdParty;
 
 namespace ObneNix.App.Manager

@@ -6,19 +6,12 @@ using WinForms = System.Windows.Forms;
 using ObneNix.BLL.Models.Guardians;
 using ObneNix.BLL.Services.LuxandRecognition;
 using ObneNix.BLL.Services.Profile;
-using IxteMex.BLL.Services.Email;
-using IxteMex.BLL.Services.ImageClassification;
 using IxteMex.BLL.Services.Guardians;
 using IxteMex.BLL.Services.Secure;
-using IxteMex.App.Resources.Localization;
 using ObneNix.BLL.Services.Logs;
 using ObneNix.BLL.Models;
 using ObneNix.BLL.Models.Luxand;
 using IxteMex.BLL.Services.Error.Interfaces;
-using ObneNix.App.Windows.Views;
-using IxteMex.App.Resources.Localization.LocalizedText;
-using IxteMex.App.Windows.Views;
-using ObneNix.BLL.Exceptions;
 
 namespace ObneNix.App.Manager
 {

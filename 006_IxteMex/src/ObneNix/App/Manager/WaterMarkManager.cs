@@ -11,7 +11,6 @@ using ObneNix.BLL.Services.Guardians;
 using ObneNix.BLL.Enums;
 using WinMedia = System.Windows.Media;
 using System.Windows;
-using ObneNix.BLL.Extensions;
 using IxteMex.BLL.Services.Path;
 using Application = System.Windows.Application;
 using Image = System.Windows.Controls.Image;
@@ -23,8 +22,6 @@ using PixelFormat = System.Drawing.Imaging.PixelFormat;
 using IxteMex.BLL.Enums;
 using System.Windows.Controls;
 using System.Windows.Media.Effects;
-using ObneNix.BLL.Helpers.WaterMark;
-using IxteMex.BLL.Enums.Lookup;
 #endregion
 
 namespace ObneNix.App.Manager

@@ -4,7 +4,6 @@ using ObneNix.App.Manager;
 using ObneNix.BLL.Models.Guardians;
 using ObneNix.BLL.Services.LuxandRecognition;
 using ObneNix.BLL.Services.Profile;
-using IxteMex.BLL.Services.ImageClassification;
 using IxteMex.BLL.Services.Error.Interfaces;
 using IxteMex.App.ViewModels;
 using IxteMex.BLL.Services.API.Interfaces;

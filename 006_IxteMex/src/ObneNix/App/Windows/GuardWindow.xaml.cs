@@ -2,15 +2,12 @@ using WinForms = System.Windows.Forms;
 using System.Windows;
 using ObneNix.App.Manager;
 using ObneNix.BLL.Enums;
-using ObneNix.BLL.Extensions;
 using System.Windows.Markup;
 using System.Windows.Controls;
 using ObneNix.App.Helpers;
 using log4net;
 using IxteMex.BLL.Services.API.Interfaces;
 using IxteMex.BLL.Enums;
-using IxteMex.BLL.Models.Devices;
-using IxteMex.BLL.Enums.Lookup;
 using System.Windows.Media.Effects;
 
 namespace ObneNix.App.Windows

@@ -3,25 +3,19 @@ using System.Windows;
 using System.Windows.Input;
 using ObneNix.App.Helpers;
 using ObneNix.App.Manager;
-using ObneNix.App.UserControl;
 using ObneNix.BLL.Services.Guardians;
 using ObneNix.BLL.Services.LuxandRecognition;
 using ObneNix.BLL.Services.Profile;
 using ObneNix.BLL.Enums;
-using ObneNix.BLL.Extensions;
 using ObneNix.BLL.Services.Logs;
-using ObneNix.BLL.Services.QrPlay;
 using ObneNix.BLL.Services.Secure;
 using ObneNix.BLL.Services.ThirdParty;
-using IxteMex.BLL.Services.ImageClassification;
-using IxteMex.BLL.Services.Register;
 using System.Windows.Controls;
 using System.Security.Principal;
 using System.Diagnostics.Eventing.Reader;
 using System.Windows.Markup;
 using System.Runtime.CompilerServices;
 using IxteMex.BLL.Services.UserConfigsFile.Interfaces;
-using IxteMex.App.vDrive;
 using System.Net.NetworkInformation;
 using System.Windows.Interop;
 using System.Net.Sockets;
@@ -29,31 +23,19 @@ using RestSharp;
 using IxteMex.BLL.Services.API.Interfaces;
 using System.Windows.Threading;
 using Microsoft.Extensions.DependencyInjection;
-using IxteMex.BLL.Exceptions;
-using IxteMex.BLL.Enums.Lookup;
 using IxteMex.BLL.Windows.Commands;
-using ObneNix.BLL.Helpers;
 using ObneNix.BLL.Models;
 using ObneNix.BLL.Models.Luxand;
-using ObneNix.App.Services.Interfaces;
 using System.Windows.Media.Animation;
-using IxteMex.App.Resources.Localization;
-using IxteMex.App.Resources.Localization.LocalizedText;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Windows.Media.Effects;
 using FontAwesome5;
-using System.Windows.Interactivity;
 using System.Windows.Controls.Primitives;
 using CommandManager = System.Windows.Input.CommandManager;
 using Point = System.Windows.Point;
 using IxteMex.App.Views;
 using IxteMex.BLL;
-using IxteMex.BLL.Services.Messaging;
-using UvcCamera;
-using IxteMex.BLL.Models.Devices;
-using IxteMex.BLL.Services.Messaging.Events;
-using IxteMex.App.Services.UI.Interfaces;
 
 namespace ObneNix.App.Windows
 {
@@ -83,5 +65,10 @@ namespace ObneNix.App.Windows
       
         private readonly ProcessManager _processManager;
         private readonly WorkspaceContext _workspaceContext;
+
+        public VerificationWindow()
+        {
+            InitializeComponent();
+        }
     }
 }

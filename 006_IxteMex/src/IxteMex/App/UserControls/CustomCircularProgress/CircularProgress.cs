@@ -1,4 +1,6 @@
+using System;
 using System.Windows;
+using System.Windows.Media;
 using System.Windows.Shapes;
 
 namespace IxteMex.App.UserControls.CustomCircularProgress
@@ -50,8 +52,28 @@ namespace IxteMex.App.UserControls.CustomCircularProgress
 
         public double Value
         {
-            get;
-            set;
+            get => (double)GetValue(ValueProperty);
+            set => SetValue(ValueProperty, value);
+        }
+
+        /// <summary>
+        /// A ring arc from the top, clockwise, for Value per cent of a full turn. A full turn would
+        /// end where it starts and draw nothing, so it stops just short of one.
+        /// </summary>
+        protected override Geometry DefiningGeometry
+        {
+            get
+            {
+                var angle = Math.Min(Value, 99.999) / 100 * 2 * Math.PI;
+                var radius = new Size(Math.Max(RenderSize.Width - StrokeThickness, 0) / 2, Math.Max(RenderSize.Height - StrokeThickness, 0) / 2);
+                var center = new Point(RenderSize.Width / 2, RenderSize.Height / 2);
+                var start = new Point(center.X, center.Y - radius.Height);
+                var end = new Point(center.X + radius.Width * Math.Sin(angle), center.Y - radius.Height * Math.Cos(angle));
+
+                var figure = new PathFigure { StartPoint = start };
+                figure.Segments.Add(new ArcSegment(end, radius, 0, angle > Math.PI, SweepDirection.Clockwise, true));
+                return new PathGeometry(new[] { figure });
+            }
         }
     }
 }

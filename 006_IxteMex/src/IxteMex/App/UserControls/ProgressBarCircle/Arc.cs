@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Shapes;
@@ -92,8 +93,8 @@ namespace IxteMex.App.UserControls.ProgressBarCircle
         /// </summary>
         public double StartAngle
         {
-            get;
-            set;
+            get => (double)GetValue(StartAngleProperty);
+            set => SetValue(StartAngleProperty, value);
         }
 
 
@@ -102,8 +103,8 @@ namespace IxteMex.App.UserControls.ProgressBarCircle
         /// </summary>
         public double EndAngle
         {
-            get;
-            set;
+            get => (double)GetValue(EndAngleProperty);
+            set => SetValue(EndAngleProperty, value);
         }
 
         /// <summary>
@@ -111,8 +112,8 @@ namespace IxteMex.App.UserControls.ProgressBarCircle
         /// </summary>
         public SweepDirection Direction
         {
-            get;
-            set;
+            get => (SweepDirection)GetValue(DirectionProperty);
+            set => SetValue(DirectionProperty, value);
         }
 
         /// <summary>
@@ -120,9 +121,41 @@ namespace IxteMex.App.UserControls.ProgressBarCircle
         /// </summary>
         public double OriginRotationDegrees
         {
-            get;
-            set;
+            get => (double)GetValue(OriginRotationDegreesProperty);
+            set => SetValue(OriginRotationDegreesProperty, value);
         }
-        
+
+        /// <summary>
+        /// Start and end angles as set (MotX, MotX1), and as drawn after the origin rotation
+        /// (MotY, MotY1), negated so that they turn clockwise on screen.
+        /// </summary>
+        private double MotX { get; set; }
+        private double MotY { get; set; }
+        private double MotX1 { get; set; }
+        private double MotY1 { get; set; }
+
+        /// <summary>
+        /// The arc from the start angle to the end angle on the ellipse that fills the shape.
+        /// </summary>
+        protected override Geometry DefiningGeometry
+        {
+            get
+            {
+                var radius = new Size(Math.Max(RenderSize.Width - StrokeThickness, 0) / 2, Math.Max(RenderSize.Height - StrokeThickness, 0) / 2);
+                var center = new Point(RenderSize.Width / 2, RenderSize.Height / 2);
+                var sweep = Direction == SweepDirection.Clockwise ? MotX1 - MotX : MotX - MotX1;
+                var isLargeArc = ((sweep % 360) + 360) % 360 > 180;
+
+                var figure = new PathFigure { StartPoint = PointAt(center, radius, MotY) };
+                figure.Segments.Add(new ArcSegment(PointAt(center, radius, MotY1), radius, 0, isLargeArc, Direction, true));
+                return new PathGeometry(new[] { figure });
+            }
+        }
+
+        private static Point PointAt(Point center, Size radius, double degrees)
+        {
+            var radians = degrees * Math.PI / 180;
+            return new Point(center.X + radius.Width * Math.Cos(radians), center.Y - radius.Height * Math.Sin(radians));
+        }
     }
 }

@@ -4,8 +4,6 @@ using System.Windows.Input;
 using IOPath = System.IO.Path;
 using System.Collections.Generic;
 using IxteMex.App.ViewModels;
-using IxteMex.App.Services.UI;
-using IxteMex.App.Services.UI.Interfaces;
 
 namespace IxteMex.App.UserControls.Workspace
 {

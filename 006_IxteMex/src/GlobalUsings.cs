@@ -1,0 +1,33 @@
+// Namespaces of WPF, the business layer and the client that the view models use; they have no
+// using lines of their own. Aliases pick one type where two parts hold the same name.
+global using System.Collections.ObjectModel;
+global using System.Collections.Specialized;
+global using System.IO;
+global using System.Windows;
+global using System.Windows.Input;
+global using System.Windows.Media;
+global using IxteMex.App.Views.Bases;
+global using IxteMex.BLL.Helpers.Constants;
+global using IxteMex.BLL.Models.Provider;
+global using IxteMex.BLL.Services.API.Interfaces;
+global using IxteMex.BLL.Services.API.Mapper;
+global using IxteMex.BLL.Services.Error.Exceptions;
+global using IxteMex.BLL.Services.Error.Interfaces;
+global using IxteMex.BLL.Services.Path;
+global using IxteMex.BLL.Services.ThirdParty.UpgradeMode;
+global using IxteMex.BLL.Services.UserConfigsFile.Interfaces;
+global using IxteMex.BLL.Services.Verifications.Interfaces;
+global using IxteMex.BLL.Windows.Commands;
+global using ObneNix.App.Manager;
+global using ObneNix.App.Windows;
+global using ObneNix.BLL.Models.Luxand;
+global using ObneNix.BLL.Services.Logs;
+global using ObneNix.BLL.Services.LuxandRecognition;
+global using ObneNix.BLL.Services.Profile;
+global using ObneNix.BLL.Services.Secure;
+global using PostSharp.Toolkit.Domain;
+global using AppSettings = IxteMex.App.Properties.Settings;
+global using Bitmap = System.Drawing.Bitmap;
+global using DownloadViewModel = ZALRETIA.InstallationWizard.Shared.ViewModels.DownloadViewModel;
+global using InstallationViewModel = ZALRETIA.InstallationWizard.Shared.ViewModels.InstallationViewModel;
+global using UserProfileDataModel = IxteMex.BLL.Models.Workspace.UserProfileDataModel;

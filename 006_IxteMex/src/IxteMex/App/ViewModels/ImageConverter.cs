@@ -1,0 +1,8 @@
+namespace IxteMex.App.ViewModels;
+
+/// <summary>
+/// Turns the images of the services into images the views show.
+/// </summary>
+public class ImageConverter
+{
+}
