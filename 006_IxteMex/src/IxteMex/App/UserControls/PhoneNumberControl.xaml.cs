@@ -23,8 +23,8 @@ namespace IxteMex.App.UserControls
 
         public string QueryFilter
         {
-            get;
-            set;
+            get => (string)GetValue(QueryFilterProperty);
+            set => SetValue(QueryFilterProperty, value);
         }
 
         /// <summary>

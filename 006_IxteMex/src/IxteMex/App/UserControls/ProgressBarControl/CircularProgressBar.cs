@@ -29,8 +29,8 @@ namespace IxteMex.App.UserControls.ProgressBarControl
         /// </summary>
         public double Angle
         {
-            get;
-            set;
+            get => (double)GetValue(AngleProperty);
+            set => SetValue(AngleProperty, value);
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace IxteMex.App.UserControls.ProgressBarControl
         /// </summary>
         public double StrokeThickness
         {
-            get;
-            set;
+            get => (double)GetValue(StrokeThicknessProperty);
+            set => SetValue(StrokeThicknessProperty, value);
         }
     }
 }

@@ -13,8 +13,7 @@ namespace IxteMex.App.UserControls.Workspace
     public partial class SetupWorkspaceVeiw : UserControl
     {
         /// <summary>
-        /// Registered with RegisterAttached, but the CLR wrappers below are plain auto-properties
-        /// and do not read or write these properties.
+        /// Registered with RegisterAttached; the CLR wrappers below read and write these properties.
         /// </summary>
         public static readonly DependencyProperty AddItemProperty = DependencyProperty.RegisterAttached(nameof(AddItem), typeof(ICommand), typeof(SetupWorkspaceVeiw));
         public static readonly DependencyProperty ItemsProperty = DependencyProperty.RegisterAttached(nameof(Items), typeof(IEnumerable<Item>), typeof(SetupWorkspaceVeiw));
@@ -24,7 +23,7 @@ namespace IxteMex.App.UserControls.Workspace
         /// </summary>
         private SetupWorkspaceViewModel _viewModel;
 
-        public ICommand AddItem { get; set; }
-        public IEnumerable<Item> Items { get; set; }
+        public ICommand AddItem { get => (ICommand)GetValue(AddItemProperty); set => SetValue(AddItemProperty, value); }
+        public IEnumerable<Item> Items { get => (IEnumerable<Item>)GetValue(ItemsProperty); set => SetValue(ItemsProperty, value); }
     }
 }
