@@ -120,23 +120,16 @@ namespace IxteMex.BLL.Services.UserConfigsFile
         /// </summary>
         public bool GetOrCreateMfaState(string userName, ref bool? mfa)
         {
-            var state = mfa;
-            var isKnown = false;
-            Change(configs =>
+            var user = Read().UserConfigList.Find(config => config.UserName == userName);
+            if (user != null)
             {
-                var user = configs.UserConfigList.Find(config => config.UserName == userName);
-                if (user == null)
-                {
-                    configs.UserConfigList.Add(new UserConfigsModel.UserSpecialConfig { UserName = userName, UsedMfaBefore = state });
-                    return;
-                }
+                mfa = user.UsedMfaBefore;
+                return true;
+            }
 
-                isKnown = true;
-                state = user.UsedMfaBefore;
-            });
-
-            mfa = state;
-            return isKnown;
+            var state = mfa;
+            Change(configs => configs.UserConfigList.Add(new UserConfigsModel.UserSpecialConfig { UserName = userName, UsedMfaBefore = state }));
+            return false;
         }
 
         public void SetMfaState(string userName, bool mfa)
