@@ -26,11 +26,7 @@ namespace IxteMex.BLL.Helpers.Constants
             public const string DllRetryDelay = "dllInjectionRetryDelay";
             public const string LaunchingTimeout = "workspaceLaunchingTimeout";
 
-            /// <summary>
-            /// The first letter of this member name is Cyrillic and only looks like a Latin C.
-            /// Typing the name with a Latin C will not find it.
-            /// </summary>
-            public const string СamResolLevel = "webcamResolutionLevel";
+            public const string CamResolLevel = "webcamResolutionLevel";
             public const string FrameBrightness = "frameBrightness";
             public const string CamMaxValidSnapshots = "webcamValidationMaxSnapshots";
             public const string CamMinValidSnapshots = "webcamValidationMinValidSnapshots";

@@ -18,7 +18,7 @@ namespace IxteMex.BLL.Services.WorkingHours
         private readonly IApiService _apiService;
         private readonly MessageService _messageService;
         private ProfileConfigModel _profileConfig;
-        private ProfileService _profileServic;
+        private ProfileService _profileService;
 
         /// <summary>
         /// Alert lead time kept as an int, and its unit is not fixed here.
