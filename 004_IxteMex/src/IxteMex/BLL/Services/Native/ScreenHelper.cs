@@ -24,8 +24,7 @@ namespace IxteMex.BLL.Services.Native
         {
             get
             {
-                Screen screen = Screen.PrimaryScreen;
-                return new WpfScreen(screen);
+                return new WpfScreen(Screen.PrimaryScreen);
             }
         }
 

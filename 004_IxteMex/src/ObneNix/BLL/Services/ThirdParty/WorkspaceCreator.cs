@@ -9,14 +9,9 @@ using IxteMex.BLL.Services.API.Interfaces;
 using IxteMex.BLL.Services.Error.Interfaces;
 using IxteMex.BLL.Services.IPC_Chanels;
 using IxteMex.Common.Enums;
-using ObneNix.BLL.Services.Profile;
-using ObneNix.BLL.Services.Guardians;
-using ObneNix.BLL.Services.Logs;
 using ObneNix.BLL.Services.Messenger;
-using ObneNix.BLL.Services.Profile;
 using ObneNix.BLL.Services.ThirdParty;
 using IxteMex.BLL.Enums;
-using IxteMex.BLL.Services.API.Interfaces;
 
 namespace ObneNix.BLL.Services.ThirdParty
 {
