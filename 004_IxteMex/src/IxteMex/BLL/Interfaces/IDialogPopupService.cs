@@ -1,15 +1,13 @@
 using System.Windows;
 using System.Runtime.CompilerServices;
+using IxteMex.BLL.Helpers.Constants;
 namespace IxteMex.BLL.Interfaces
 {
   public interface IDialogPopupService
   {
-    /// <summary>
-    /// The default title equals Messages.WarningMessages.DefaultHeader, so change the two together.
-    /// </summary>
     MessageBoxResult Show(
       string content,
-      string title = "Confirm action",
+      string title = Messages.WarningMessages.DefaultHeader,
       MessageBoxButton messageBoxButton = MessageBoxButton.OK,
       string icon = "Solid_ExclamationCircle",
       bool lockSession = false);
