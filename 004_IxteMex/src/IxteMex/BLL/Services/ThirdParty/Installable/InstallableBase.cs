@@ -32,7 +32,7 @@ namespace IxteMex.BLL.Services.ThirdParty.Installable
         /// Install needed version of VM-agent
         /// </summary>
         /// <param name="executableFolder">Folder with install.ps1-file</param>
-        /// <returns>TruOe if install is success, false if fail</returns>
+        /// <returns>True if install is success, false if fail</returns>
         public abstract Task<bool> Install(string executableFolder);
 
         public abstract string AppName { get; set; }
@@ -42,7 +42,7 @@ namespace IxteMex.BLL.Services.ThirdParty.Installable
 
         #region Private/protected methods
         /// <summary>
-        /// Compare versions and return TRUE if version passed as second parameter is higher than version passed as priest paramter
+        /// Compare versions and return TRUE if version passed as second parameter is higher than version passed as first parameter
         /// </summary>
         public abstract bool ServerHasUpperVersion(string localVersion, string remoteVersion);
 
