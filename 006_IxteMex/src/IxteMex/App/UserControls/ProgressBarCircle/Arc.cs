@@ -20,16 +20,16 @@ namespace IxteMex.App.UserControls.ProgressBarCircle
                     FrameworkPropertyMetadataOptions.AffectsRender,
                     (s, e) =>
                     {
-                        // Keeps the start point in step with the new value. MotY is the negated
-                        // angle after the origin rotation has been added.
+                        // Keeps the start point in step with the new value. StartScreenDegrees is the
+                        // negated angle after the origin rotation has been added.
                         var arc = (Arc) s;
                         var newValue = (double) e.NewValue;
 
-                        arc.MotX = newValue;
+                        arc.StartDegrees = newValue;
                         // In C#, % keeps the sign of the dividend, so +360 followed by a second %
                         // maps any input into [0, 360) before negating. For example, 30 with an
                         // origin of -90 gives -60, then 300, then -300.
-                        arc.MotY = -((((newValue + arc.OriginRotationDegrees) % 360) + 360) % 360);
+                        arc.StartScreenDegrees = -((((newValue + arc.OriginRotationDegrees) % 360) + 360) % 360);
                     }));
 
         /// <summary>
@@ -48,10 +48,10 @@ namespace IxteMex.App.UserControls.ProgressBarCircle
                         var arc = (Arc) s;
                         var newValue = (double) e.NewValue;
 
-                        arc.MotX1 = newValue;
+                        arc.EndDegrees = newValue;
                         // Same normalisation as for the start angle. For example, 400 with an
                         // origin of 0 gives 40, then -40.
-                        arc.MotY1 = -((((newValue + arc.OriginRotationDegrees) % 360) + 360) % 360);
+                        arc.EndScreenDegrees = -((((newValue + arc.OriginRotationDegrees) % 360) + 360) % 360);
                     }));
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace IxteMex.App.UserControls.ProgressBarCircle
                         var arc = (Arc) s;
                         var newValue = (double) e.NewValue;
 
-                        arc.MotY = -((((arc.StartAngle + newValue) % 360) + 360) % 360);
-                        arc.MotY1 = -((((arc.EndAngle + newValue) % 360) + 360) % 360);
+                        arc.StartScreenDegrees = -((((arc.StartAngle + newValue) % 360) + 360) % 360);
+                        arc.EndScreenDegrees = -((((arc.EndAngle + newValue) % 360) + 360) % 360);
                     }));
 
         /// <summary>
@@ -126,13 +126,13 @@ namespace IxteMex.App.UserControls.ProgressBarCircle
         }
 
         /// <summary>
-        /// Start and end angles as set (MotX, MotX1), and as drawn after the origin rotation
-        /// (MotY, MotY1), negated so that they turn clockwise on screen.
+        /// Start and end angles as set, and as drawn on screen after the origin rotation, negated
+        /// so that they turn clockwise.
         /// </summary>
-        private double MotX { get; set; }
-        private double MotY { get; set; }
-        private double MotX1 { get; set; }
-        private double MotY1 { get; set; }
+        private double StartDegrees { get; set; }
+        private double StartScreenDegrees { get; set; }
+        private double EndDegrees { get; set; }
+        private double EndScreenDegrees { get; set; }
 
         /// <summary>
         /// The arc from the start angle to the end angle on the ellipse that fills the shape.
@@ -143,11 +143,11 @@ namespace IxteMex.App.UserControls.ProgressBarCircle
             {
                 var radius = new Size(Math.Max(RenderSize.Width - StrokeThickness, 0) / 2, Math.Max(RenderSize.Height - StrokeThickness, 0) / 2);
                 var center = new Point(RenderSize.Width / 2, RenderSize.Height / 2);
-                var sweep = Direction == SweepDirection.Clockwise ? MotX1 - MotX : MotX - MotX1;
+                var sweep = Direction == SweepDirection.Clockwise ? EndDegrees - StartDegrees : StartDegrees - EndDegrees;
                 var isLargeArc = ((sweep % 360) + 360) % 360 > 180;
 
-                var figure = new PathFigure { StartPoint = PointAt(center, radius, MotY) };
-                figure.Segments.Add(new ArcSegment(PointAt(center, radius, MotY1), radius, 0, isLargeArc, Direction, true));
+                var figure = new PathFigure { StartPoint = PointAt(center, radius, StartScreenDegrees) };
+                figure.Segments.Add(new ArcSegment(PointAt(center, radius, EndScreenDegrees), radius, 0, isLargeArc, Direction, true));
                 return new PathGeometry(new[] { figure });
             }
         }
