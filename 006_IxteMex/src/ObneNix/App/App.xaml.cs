@@ -37,7 +37,6 @@ using IxteMex.BLL.Services.API.Mapper;
 using IxteMex.App.ViewModels;
 using log4net.Repository.Hierarchy;
 using IxteMex.BLL.Services.UserConfigsFile.Interfaces;
-using ObneNix.App.Windows;
 
 namespace ObneNix.App
 {

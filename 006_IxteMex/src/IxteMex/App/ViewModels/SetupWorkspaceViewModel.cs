@@ -70,8 +70,7 @@ public class SetupWorkspaceViewModel : ViewModelBase
         get {
             var localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             var company = AppSettings.Default.Organization;
-            var logoPath = $"{localAppData}\\{company}\\Logo\\custom-logo.png";
-            return logoPath;
+            return $"{localAppData}\\{company}\\Logo\\custom-logo.png";
         }
     }
     private string _tempPath {
@@ -79,8 +78,7 @@ public class SetupWorkspaceViewModel : ViewModelBase
             // Uses the current working directory rather than the program folder, so the path moves
             // if that directory changes. No separator is inserted, so ProductDirs.Tmp must begin
             // with one.
-            var downloadsPath = $"{Directory.GetCurrentDirectory()}{ProductDirs.Tmp}";
-            return downloadsPath;
+            return $"{Directory.GetCurrentDirectory()}{ProductDirs.Tmp}";
         }
     }
 

@@ -10,7 +10,6 @@ using Color = System.Windows.Media.Color;
 using ObneNix.BLL.Services.Guardians;
 using ObneNix.BLL.Enums;
 using WinMedia = System.Windows.Media;
-using System.Windows;
 using IxteMex.BLL.Services.Path;
 using Application = System.Windows.Application;
 using Image = System.Windows.Controls.Image;
